@@ -9,17 +9,12 @@ namespace BURST_LAN_CONTROL.Tests
 {
     public class ResourcesTests
     {
-        private static PropertyInfo[] BitmapProperties()
-        {
-            return typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.PropertyType == typeof(Bitmap))
-                .ToArray();
-        }
-
         [Fact]
         public void EveryBitmapPropertyAndNamedLookupReturnsABitmap()
         {
-            PropertyInfo[] properties = BitmapProperties();
+            PropertyInfo[] properties = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(p => p.PropertyType == typeof(Bitmap))
+                .ToArray();
             Assert.Equal(371, properties.Length);
             foreach (PropertyInfo property in properties)
             {
